@@ -41,10 +41,7 @@ namespace UnityEngine
         // Calls the script's method by name, as the engine does
         public void SendMessage(string methodName)
         {
-            if (gameObject.activeSelf)
-            {
-                GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
-            }
+            GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
         }
     }
 }

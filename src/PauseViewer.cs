@@ -18,7 +18,7 @@ public class PauseViewer : MonoBehaviour
     /// <summary>
     /// 라벨 투명도 변경 방향
     /// </summary>
-    private int K = 0;
+    private int direction = 0;
 
     /// <summary>
     /// 일시정지 보기 시간
@@ -47,9 +47,9 @@ public class PauseViewer : MonoBehaviour
         //불투명하게 설정
         pauseLabel.color = new Color(pauseLabel.color.r, pauseLabel.color.g, pauseLabel.color.b, 1.0f);
 
-        // Alpha was just set to 1, so the fade starts downward; a K of 0 would leave the alpha
+        // Alpha was just set to 1, so the fade starts downward; a direction of 0 would leave the alpha
         // unchanged.
-        K = -1;
+        direction = -1;
     }
 
     /// <summary>
@@ -59,7 +59,7 @@ public class PauseViewer : MonoBehaviour
     {
         //숨기기
         isActivate = false;
-        // K and alpha are left as they are; Activate resets both.
+        // direction and alpha are left as they are; Activate resets both.
         gameObject.SetActive(false);
     }
 
@@ -79,18 +79,18 @@ public class PauseViewer : MonoBehaviour
 
         //알파 값 변경
         pauseLabel.color = new Color(pauseLabel.color.r, pauseLabel.color.g,
-                                                         pauseLabel.color.b, pauseLabel.color.a + (K * delta));
+                                                         pauseLabel.color.b, pauseLabel.color.a + (direction * delta));
 
         // Direction flips only after a bound is crossed, so alpha can overshoot by one step. With
         // fixedDeltaTime 0.02 and viewTime 2, each frame moves alpha by 0.008.
         if (pauseLabel.color.a < 0.1f)
         {
-            K = 1;
+            direction = 1;
         }
 
         if (pauseLabel.color.a > 0.9f)
         {
-            K = -1;
+            direction = -1;
         }
     }
 }
